@@ -1,0 +1,25 @@
+using Service=APLServices.Example;
+namespace APLServices {
+
+    using System;
+    using System.Web.Services;
+
+    public partial class Example : System.Web.Services.WebService, IDisposable {
+
+        private static ToDyalog cy;
+        private ToDyalog instanceBridge;
+        private int instanceNumber;
+        private bool disposed;
+
+        private int GetInstanceNumber() {
+            return instanceNumber;
+        }
+
+        static Example() {
+            System.Reflection.Assembly loadedBridge = Dyalog.DyalogLocalBridgeLoader.bridgeAssembly;
+
+            cy = new ToDyalog(System.Reflection.Assembly.GetExecutingAssembly(), "eg2", "APLServices.Example", 1,
+              typeof(Example), null, null, null);PrepareAPL();
+        }
+    }
+}

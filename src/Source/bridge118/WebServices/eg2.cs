@@ -21,5 +21,9 @@ namespace APLServices {
             cy = new ToDyalog(System.Reflection.Assembly.GetExecutingAssembly(), "eg2", "APLServices.Example", 1,
               typeof(Example), null, null, null);PrepareAPL();
         }
+
+        private static void PrepareAPL() {
+            cy.Prepare();
+        }
     }
 }

@@ -8,6 +8,7 @@ namespace Dyalog
 
         static DyalogLocalBridgeLoader()
         {
+            bridgeAssembly = System.Reflection.Assembly.Load("bridge118");
         }
 
     }//DyalogLocalBridgeLoader

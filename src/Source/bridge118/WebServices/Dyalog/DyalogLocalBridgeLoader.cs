@@ -13,4 +13,3 @@ namespace Dyalog
 
     }//DyalogLocalBridgeLoader
 }//namespace
-#pragma warning restore 1591

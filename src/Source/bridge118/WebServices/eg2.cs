@@ -6,7 +6,7 @@ namespace APLServices {
 
     public partial class Example : System.Web.Services.WebService, IDisposable {
 
-        private static ToDyalog cy;
+        private static ToDyalog sharedBridge;
         private ToDyalog instanceBridge;
         private int instanceNumber;
         private bool disposed;
@@ -18,12 +18,12 @@ namespace APLServices {
         static Example() {
             System.Reflection.Assembly loadedBridge = Dyalog.DyalogLocalBridgeLoader.bridgeAssembly;
 
-            cy = new ToDyalog(System.Reflection.Assembly.GetExecutingAssembly(), "eg2", "APLServices.Example", 1,
+            sharedBridge = new ToDyalog(System.Reflection.Assembly.GetExecutingAssembly(), "eg2", "APLServices.Example", 1,
               typeof(Example), null, null, null);PrepareAPL();
         }
 
         private static void PrepareAPL() {
-            cy.Prepare();
+            sharedBridge.Prepare();
         }
     }
 }
